@@ -13,5 +13,10 @@ namespace WindowClientValidation
 
             RegisterRoutes(RouteTable.Routes);
         }
+
+        public static void RegisterRoutes(RouteCollection routes)
+        {
+            routes.MapRoute("Default", "{controller}/{action}", new { controller = "Home", action = "Index" });
+        }
     }
 }

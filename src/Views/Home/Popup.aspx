@@ -1,0 +1,2 @@
+<%: ViewData["Message"] %>
+<% Html.RenderPartial("Person"); %>

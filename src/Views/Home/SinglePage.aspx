@@ -1,0 +1,2 @@
+<%: ViewData["Message"] %>
+<fieldset><% Html.RenderPartial("Person"); %></fieldset>

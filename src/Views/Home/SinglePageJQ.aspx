@@ -1,0 +1,3 @@
+<%: ViewData["Message"] %>
+<button onclick="$('#window').show()">Open</button>
+<fieldset id="window" style="display:none"><% Html.RenderPartial("Person"); %></fieldset>

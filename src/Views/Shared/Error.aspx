@@ -1,0 +1,2 @@
+<%@ Page %>
+An error occurred.
